@@ -6,8 +6,7 @@ namespace Demo1
     static class Program
     {
         [STAThread]
-        static void Main()
-        {
+        static void Main() {
             Application.Run(new syravioForm());
         }
     }
