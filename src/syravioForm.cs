@@ -69,9 +69,9 @@ namespace Demo1
         {
             // A new Spelling instance is created on every click, so no state carries over between
             // corrections.
-            Spelling Spell1 = new Spelling();
+            Spelling spelling = new Spelling();
             // Correct the text in the mail body
-            string correctedBody = Spell1.CorrectText(MailBodyTxt.Text);
+            string correctedBody = spelling.CorrectText(MailBodyTxt.Text);
             // Assigning Text replaces the whole contents, so any formatting in the rich text box
             // is lost and the caret moves; whatever CorrectText returns is shown as is.
             MailBodyTxt.Text = correctedBody;
